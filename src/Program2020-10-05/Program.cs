@@ -84,8 +84,8 @@ namespace Program2020_10_05
 
         public static void DeretFibonancci(int n)
         {
-            int lalu = 1; //suku ke n-1
-            int kini = 0; // suku ke n
+            int lalu = 0; //suku ke n-1
+            int kini = 1; // suku ke n
             int temp = 1; // inisialisasi suku ke n+1
 
             for (int i = 0; i < n+1; i++)

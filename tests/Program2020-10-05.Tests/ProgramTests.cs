@@ -33,5 +33,11 @@ namespace Program2020_10_05
         {
             Assert.Equal("   \n  * \n * * \n", Keluaran(() => Program.Pyramid(2)));
         }
+
+        [Fact]
+        public void DeretFibonancci()
+        {
+            Assert.Equal("1 1 2 3 5 8 ", Keluaran(() => Program.DeretFibonancci(5)));
+        }
     }
 }
